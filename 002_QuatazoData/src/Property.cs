@@ -1,0 +1,24 @@
+using System.ComponentModel;
+
+namespace Quatazo.Data
+{
+    public abstract class Property : INotifyPropertyChanged
+    {
+        #region INotifyPropertyChanged Members
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void OnPropertyChanged(string propertyName)
+        {
+            // Copying the handler means an unsubscribe between the null check and the call cannot
+            // null it.
+            PropertyChangedEventHandler h = 
+                this.PropertyChanged;
+
+            if (h != null)
+                h(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        #endregion
+    }
+}
