@@ -1,3 +1,11 @@
+[assembly: System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("Quatazo.Data", "Listing_Address", "Address", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Quatazo.Data.Address), "Listing", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Quatazo.Data.Listing))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("Quatazo.Data", "Profile_Address", "Address", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Quatazo.Data.Address), "Profile", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Quatazo.Data.Profile))]
+
+#endregion
+
 namespace Quatazo.Data
 {
     using System;
