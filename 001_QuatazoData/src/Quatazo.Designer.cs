@@ -1,3 +1,13 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("Quatazo.Data", "Listing_Address", "Address", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Quatazo.Data.Address), "Listing", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Quatazo.Data.Listing))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("Quatazo.Data", "Profile_Address", "Address", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Quatazo.Data.Address), "Profile", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Quatazo.Data.Profile))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("Quatazo.Data", "Profile_Preference", "Preference", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Quatazo.Data.Preference), "Profile", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Quatazo.Data.Profile))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("Quatazo.Data", "Preference_Neigberhood", "Neighborhood", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Quatazo.Data.Neighborhood), "Preference", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Quatazo.Data.Preference))]
+
+#endregion
+
 namespace Quatazo.Data
 {
     #region Contexts
