@@ -16,6 +16,7 @@ namespace Quatazo.Data {
                 return _Id;
             }
             set {
+                if (_Id == value) return;
                 this.ReportPropertyChanging("Id");
                 _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Id");
@@ -298,6 +299,7 @@ namespace Quatazo.Data {
                 return _Id;
             }
             set {
+                if (_Id == value) return;
                 this.ReportPropertyChanging("Id");
                 _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Id");
@@ -490,6 +492,7 @@ namespace Quatazo.Data {
                 return _ViewingID;
             }
             set {
+                if (_ViewingID == value) return;
                 this.ReportPropertyChanging("ViewingID");
                 _ViewingID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ViewingID");

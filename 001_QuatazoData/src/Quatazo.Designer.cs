@@ -344,6 +344,7 @@ namespace Quatazo.Data
             }
             set
             {
+                if (_Id == value) return;
                 this.ReportPropertyChanging("Id");
                 _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Id");
@@ -518,6 +519,7 @@ namespace Quatazo.Data
             }
             set
             {
+                if (value != null && _MLS == value) return;
                 this.ReportPropertyChanging("MLS");
                 _MLS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("MLS");
@@ -1000,6 +1002,7 @@ namespace Quatazo.Data
             }
             set
             {
+                if (_Id == value) return;
                 this.ReportPropertyChanging("Id");
                 _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Id");

@@ -136,6 +136,35 @@ namespace Quatazo.Data.Tests
         }
 
         [Fact]
+        public void AssigningAKeyItsCurrentValueIsNoChange()
+        {
+            string database = NewDatabase();
+            using (QuatazoDB db = new QuatazoDB(database))
+            {
+                db.AddToAddress(Address.CreateAddress(1));
+                db.AddToListing(Listing.CreateListing("MLS-1"));
+                db.AddToNeighborhood(Neighborhood.CreateNeighborhood(2, false, false, false, false, false, false, false));
+                db.AddToPreference(Preference.CreatePreference(3));
+                db.AddToProfile(Profile.CreateProfile(4));
+                db.AddToViewing(Viewing.CreateViewing(5, "MLS-1", DateTime.Today, false, false));
+                db.SaveChanges();
+            }
+
+            using (QuatazoDB db = new QuatazoDB(database))
+            {
+                Address address = db.Address.Single();
+                address.Id = 1;
+                db.Listing.Single().MLS = "MLS-1";
+                db.Neighborhood.Single().Id = 2;
+                db.Preference.Single().Id = 3;
+                db.Profile.Single().Id = 4;
+                db.Viewing.Single().ViewingID = 5;
+                Assert.Equal(0, db.SaveChanges());
+                Assert.Throws<InvalidOperationException>(() => address.Id = 2);
+            }
+        }
+
+        [Fact]
         public void NullMlsIsRefusedBeforeTheStore()
         {
             string database = NewDatabase();

@@ -184,7 +184,8 @@ namespace Quatazo.Data
             set
             {
                 // Id is the entity key that identifies the row, so leave it unchanged once the
-                // address is attached to a context.
+                // address is attached to a context; assigning its current value reports no change.
+                if (_Id == value) return;
                 OnIdChanging(value);
                 ReportPropertyChanging("Id");
                 // This overload has no nullability flag because an int cannot be null.

@@ -52,8 +52,8 @@ namespace Quatazo.Data
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// Every notification marks the object dirty, then calls Validate, so any Validate override
-        /// runs after each change.
+        /// Every notification but IsDirty's and IsValid's marks the object dirty; each then calls
+        /// Validate, so any Validate override runs after each change.
         /// </summary>
         protected void OnPropertyChanged(string propertyName)
         {
@@ -64,7 +64,8 @@ namespace Quatazo.Data
 
             // This writes the field rather than IsDirty, whose setter calls back into this method.
             bool wasDirty = _isDirty;
-            _isDirty = true;
+            if (propertyName != "IsDirty" && propertyName != "IsValid")
+                _isDirty = true;
             if (h != null)
             {
                 h(this, new PropertyChangedEventArgs(propertyName));

@@ -46,9 +46,10 @@ namespace Quatazo.Data
                 return _MLS;
             }
             // MLS identifies the listing row; keep it unchanged once the listing is attached to a
-            // context.
+            // context. Assigning its current value reports no change; null still reaches the check.
             set
             {
+                if (value != null && _MLS == value) return;
                 // Listing derives from EntityObject, not BusinessEntity, so IsDirty and IsValid do
                 // not apply here. Change notification comes from ReportPropertyChanged, which
                 // every setter calls between the Changing and Changed hooks.

@@ -28,6 +28,7 @@ namespace Quatazo.Data
             }
             set
             {
+                if (_Id == value) return;
                 OnIdChanging(value);
                 ReportPropertyChanging("Id");
                 _Id = StructuralObject.SetValidValue(value);

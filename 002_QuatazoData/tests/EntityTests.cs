@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Objects.DataClasses;
 using Quatazo.Data;
 using Xunit;
 
@@ -17,6 +18,17 @@ namespace Quatazo.Data.Tests
         class Lot : Property
         {
             public void Rename() { OnPropertyChanged("Name"); }
+        }
+
+        // Records the members an entity reports as changing, as a context's change tracker hears them.
+        class Tracker : IEntityChangeTracker
+        {
+            public List<string> Changing = new List<string>();
+            public void EntityMemberChanging(string entityMemberName) { Changing.Add(entityMemberName); }
+            public void EntityMemberChanged(string entityMemberName) { }
+            public void EntityComplexMemberChanging(string entityMemberName, object complexObject, string complexObjectMemberName) { }
+            public void EntityComplexMemberChanged(string entityMemberName, object complexObject, string complexObjectMemberName) { }
+            public EntityState EntityState { get { return EntityState.Unchanged; } }
         }
 
         static Address NewAddress()
@@ -92,6 +104,23 @@ namespace Quatazo.Data.Tests
         }
 
         [Fact]
+        public void AssigningAKeyItsCurrentValueReportsNoChange()
+        {
+            Address address = NewAddress();
+            Listing listing = Listing.CreateListing("MLS-100");
+            Tracker tracker = new Tracker();
+            ((IEntityWithChangeTracker)address).SetChangeTracker(tracker);
+            ((IEntityWithChangeTracker)listing).SetChangeTracker(tracker);
+
+            address.Id = 1;
+            listing.MLS = "MLS-100";
+            Assert.Empty(tracker.Changing);
+
+            listing.MLS = "MLS-200";
+            Assert.Equal(new[] { "MLS" }, tracker.Changing);
+        }
+
+        [Fact]
         public void BusinessEntityChangeMarksDirtyOnceAndValidates()
         {
             Buyer buyer = new Buyer();
@@ -105,6 +134,12 @@ namespace Quatazo.Data.Tests
             Assert.True(buyer.IsDirty);
             Assert.True(buyer.IsValid);
             Assert.Equal(2, buyer.Validations);
+
+            // Setting IsDirty back to false, as after a save, leaves the buyer clean.
+            names.Clear();
+            typeof(BusinessEntity).GetProperty("IsDirty").SetValue(buyer, false, null);
+            Assert.False(buyer.IsDirty);
+            Assert.Equal(new[] { "IsDirty" }, names);
         }
 
         [Fact]
