@@ -59,18 +59,17 @@ namespace Quatazo.Data
         {
             // Copying the handler means an unsubscribe between the null check and the call cannot
             // null it.
-            PropertyChangedEventHandler h = 
-                this.PropertyChanged;
+            PropertyChangedEventHandler handler = this.PropertyChanged;
 
             // This writes the field rather than IsDirty, whose setter calls back into this method.
             bool wasDirty = _isDirty;
             if (propertyName != "IsDirty" && propertyName != "IsValid")
                 _isDirty = true;
-            if (h != null)
+            if (handler != null)
             {
-                h(this, new PropertyChangedEventArgs(propertyName));
+                handler(this, new PropertyChangedEventArgs(propertyName));
                 if (_isDirty != wasDirty)
-                    h(this, new PropertyChangedEventArgs("IsDirty"));
+                    handler(this, new PropertyChangedEventArgs("IsDirty"));
             }
 
             

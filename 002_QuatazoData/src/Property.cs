@@ -12,11 +12,10 @@ namespace Quatazo.Data
         {
             // Copying the handler means an unsubscribe between the null check and the call cannot
             // null it.
-            PropertyChangedEventHandler h = 
-                this.PropertyChanged;
+            PropertyChangedEventHandler handler = this.PropertyChanged;
 
-            if (h != null)
-                h(this, new PropertyChangedEventArgs(propertyName));
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
         }
 
         #endregion
